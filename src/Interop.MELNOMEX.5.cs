@@ -10,7 +10,7 @@ namespace MELNOMEX {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.GuidAttribute("6BC77B4F-66C2-11D3-96E8-00A024D5833D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public interface mdnTrial___v2
+    public interface _mdnTrial
     {
         /// <summary>
         /// DispIds are used only by late-bound IDispatch callers and must equal the type library's

@@ -18,12 +18,96 @@ namespace MELNOMEX {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809356)]
 		public virtual extern void ServerURL([MarshalAs(UnmanagedType.BStr), In] string Server);
+
+		[DispId(1745027079)]
+		public virtual extern string Password
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027079)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1745027078)]
+		public virtual extern string UserName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027078)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1745027077)]
+		public virtual extern string Title
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027077)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027077)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1745027076)]
+		public virtual extern string AppPath
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027076)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027076)]
+			[param: In]
+			[param: MarshalAs(UnmanagedType.BStr)]
+			set;
+		}
+
+		[DispId(1745027075)]
+		public virtual extern int VendorID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027075)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027075)]
+			[param: In]
+			set;
+		}
+
+		[DispId(1745027074)]
+		public virtual extern int ProductID
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027074)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027074)]
+			[param: In]
+			set;
+		}
+
+		[DispId(1745027073)]
+		public virtual extern double CurrentVersion
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027073)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(1745027073)]
+			[param: In]
+			set;
+		}
 	}
 
 	[ComImport]
 	[Guid("6bc77b4b-66c2-11d3-96e8-00a024d5833d")]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface mdnUpdate___v0 {
+	public interface _mdnUpdate {
 		/// <summary>
 		/// Password and UserName are write-only here: there is no getter, so a stored value cannot
 		/// be read back through this interface.

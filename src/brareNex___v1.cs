@@ -7,7 +7,7 @@ namespace MELNOMEX {
     [ComImport]
     [Guid("6BC77B4D-66C2-11D3-96E8-00A024D5833D")]
     [TypeLibType((short)0x10)]
-    public interface brareNex___v1
+    public interface _brareNex
     {
         // Gets or sets the last error reported by the control library.
         [DispId(0x40030000)]

@@ -31,6 +31,144 @@ namespace MELNOMEX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809362)]
         public extern virtual void Remove();
+
+        [DispId(1745027083)]
+        public extern virtual string Custom3
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027082)]
+        public extern virtual string Custom2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027081)]
+        public extern virtual string Custom1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027080)]
+        public extern virtual string Serial
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027079)]
+        public extern virtual string Addr2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027078)]
+        public extern virtual string Addr1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027077)]
+        public extern virtual string Company
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027076)]
+        public extern virtual string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027075)]
+        public extern virtual string Filename
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027091)]
+        public extern virtual int Style
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            [param: In]
+            set;
+        }
     }
 
     /// <summary>
@@ -40,7 +178,7 @@ namespace MELNOMEX
     [ComImport]
     [Guid("EE661609-CC03-11D2-B30D-00A024D5833D")]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
-    public interface mdnLicense___v0
+    public interface _mdnLicense
     {
         /// <summary>
         /// The getter and setter share one DispId, as COM property get and put are told apart by
@@ -265,7 +403,7 @@ namespace MELNOMEX
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809394)]
-        public extern virtual void Reset();
+        extern void _mdnTrial.Reset();
 
         /// <summary>
         /// Signature is split into get_ and set_ with SpecialName because the setter takes its
@@ -390,5 +528,889 @@ namespace MELNOMEX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809440)]
         public extern virtual void ShowSplash([In][MarshalAs(UnmanagedType.BStr)] string Title, [In][MarshalAs(UnmanagedType.BStr)] string Caption, [In][MarshalAs(UnmanagedType.BStr)] string Msg, [In] int Delay);
+
+        [DispId(1073938433)]
+        public extern virtual mdnLicense License
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938433)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938433)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1073938434)]
+        public extern virtual bool m_DLL_OCX
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938434)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938434)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1073938442)]
+        public extern virtual bool m_FromTerminate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938442)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938442)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027115)]
+        public extern virtual string LabelHelp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027115)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027115)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027114)]
+        public extern virtual string LabelUnlock
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027114)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027114)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027113)]
+        public extern virtual string LabelReg
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027113)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027113)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027112)]
+        public extern virtual string LabelBack
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027112)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027112)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027111)]
+        public extern virtual string LabelNext
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027111)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027111)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027110)]
+        public extern virtual string LabelCancel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027110)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027110)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027109)]
+        public extern virtual string LabelOK
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027109)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027108)]
+        public extern virtual string MsgStart
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027108)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027108)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027107)]
+        public extern virtual string Caption
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027107)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027107)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027106)]
+        public extern virtual string MsgExtend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027106)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027106)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027105)]
+        public extern virtual int Duration
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027105)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027104)]
+        public extern virtual TrialStyles Style
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027104)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027104)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027103)]
+        public extern virtual string HelpFile
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027103)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027103)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027102)]
+        public extern virtual string MsgAllow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027102)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027102)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027101)]
+        public extern virtual string MsgBadUnlock
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027101)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027101)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027100)]
+        public extern virtual string MsgDeny
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027100)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027100)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027099)]
+        public extern virtual bool AllowExtend
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027099)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027099)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027097)]
+        public extern virtual CheckStyles Popup
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027097)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027096)]
+        public extern virtual string MsgEnd
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027096)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027096)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027095)]
+        public extern virtual System.DateTime StopDate
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027095)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027095)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027094)]
+        public extern virtual string Copyright
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027094)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027093)]
+        public extern virtual string Version
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027093)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027093)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027092)]
+        public extern virtual bool ShowWelcome
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027092)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027092)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027091)]
+        public extern virtual object Picture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027091)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+
+        [DispId(1745027090)]
+        public extern virtual string Title
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027090)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027090)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027089)]
+        public extern virtual uint RegForeColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027089)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027089)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027088)]
+        public extern virtual uint ExtForeColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027088)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027088)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027087)]
+        public extern virtual uint RegBackColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027087)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027087)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027086)]
+        public extern virtual uint ExtBackColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027086)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027085)]
+        public extern virtual bool UseMessages
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027085)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027085)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027084)]
+        public extern virtual string MsgFirst
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027084)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027084)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027083)]
+        public extern virtual string MsgWelcome
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027083)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027082)]
+        public extern virtual string MsgTimeLeft
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027082)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027081)]
+        public extern virtual bool ShowWizardImage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027081)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027080)]
+        public extern virtual string Key
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027080)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027079)]
+        public extern virtual string ProgramID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027079)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027078)]
+        public extern virtual string ProgramCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027078)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027077)]
+        public extern virtual string RemoteProgramID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027077)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027076)]
+        public extern virtual string RemoteProgramCode
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027076)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027075)]
+        public extern virtual string TrialTag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027075)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027074)]
+        public extern virtual bool Running
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027074)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027074)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027073)]
+        public extern virtual string InstanceTag
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027073)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027072)]
+        public extern virtual int Instances
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027072)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1073938553)]
+        public extern virtual brareNex Buy
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938553)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938553)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1745027139)]
+        public extern virtual bool AllowPurchase
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027139)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1073938555)]
+        public extern virtual mdnNetwork Network
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938555)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938555)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1073938556)]
+        public extern virtual mdnUpdate Update
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938556)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1073938556)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+
+        [DispId(1745027151)]
+        public extern virtual int CodeStyle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027151)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027151)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027150)]
+        public extern virtual int CodeVeracity
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027150)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027150)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027149)]
+        [IndexerName("MoveLicense")]
+        public extern virtual string this[[In][MarshalAs(UnmanagedType.BStr)] string RemoteCode]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027149)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+
+        [DispId(1745027148)]
+        public extern virtual string MsgMoveWizardTitle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027148)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027148)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027147)]
+        public extern virtual string MsgMoveWizardWelcome
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027147)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027147)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027146)]
+        public extern virtual string MsgMoveWizardDirection1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027146)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027146)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027145)]
+        public extern virtual string MsgMoveWizardDirection2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027145)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027145)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027144)]
+        public extern virtual string MsgMoveWizardCancel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027144)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027144)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027140)]
+        public extern virtual int StopDate2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027140)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027140)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027172)]
+        public extern virtual string MsgRegister
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027172)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027172)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027171)]
+        public extern virtual string UserInterface
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027171)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027171)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027170)]
+        public extern virtual PersistanceStyles Persistance
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027170)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027170)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027169)]
+        public extern virtual bool ShowMenu
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027169)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027169)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027142)]
+        public extern virtual bool AllowMove
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027142)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027142)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027141)]
+        public extern virtual string LabelBuyNow
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027141)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [DispId(1745027141)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        public extern virtual event __mdnTrial_BeforeShowEventHandler BeforeShow;
+
+        public extern virtual event __mdnTrial_ActionCodeEventHandler ActionCode;
+
+        public extern virtual event __mdnTrial_InitializeEventHandler Initialize;
+
+        public extern virtual event __mdnTrial_CreatedEventHandler Created;
+
+        public extern virtual event __mdnTrial_ExpiredEventHandler Expired;
+
+        public extern virtual event __mdnTrial_InvalidEventHandler Invalid;
+
+        public extern virtual event __mdnTrial_BeginEventHandler Begin;
+
+        public extern virtual event __mdnTrial_DateSetBackEventHandler DateSetBack;
+
+        public extern virtual event __mdnTrial_UserDeclineEventHandler UserDecline;
+
+        public extern virtual event __mdnTrial_RetailEventHandler Retail;
+
+        public extern virtual event __mdnTrial_BadUnlockEventHandler BadUnlock;
+
+        public extern virtual event __mdnTrial_ConvertedEventHandler Converted;
+
+        public extern virtual event __mdnTrial_RemovedEventHandler Removed;
+
+        public extern virtual event __mdnTrial_ExtendedEventHandler Extended;
+
+        public extern virtual event __mdnTrial_ResetEventHandler Reset;
+
+        public extern virtual event __mdnTrial_CreateLicenseEventHandler CreateLicense;
+
+        public extern virtual event __mdnTrial_PurchaseEventHandler Purchase;
     }
 }
