@@ -2,7 +2,6 @@ namespace MELNOMEX
 {
     using System;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
     using System.Threading;
 
     /// <summary>
