@@ -6,7 +6,7 @@ namespace MELNOMEX {
     // Exposes methods and properties to control a product purchase.
     [ComImport]
     [Guid("6BC77B4D-66C2-11D3-96E8-00A024D5833D")]
-    [TypeLibType((short)0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _brareNex
     {
         // Gets or sets the last error reported by the control library.
@@ -18,7 +18,7 @@ namespace MELNOMEX {
             // the COM type library, because early-bound calls go by slot position and not by name.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(0x40030000)]
-            [TypeLibFunc((short)0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
             // The getter and setter must keep the same DispId. Late-bound callers reach both
@@ -26,7 +26,7 @@ namespace MELNOMEX {
             // writes.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [DispId(0x40030000)]
-            [TypeLibFunc((short)0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             [param: MarshalAs(UnmanagedType.Interface)]
             set;
@@ -739,14 +739,14 @@ namespace MELNOMEX {
             // This property is hidden in the type library, so object browsers do not list it. It
             // still stays callable by callers who know its name.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0x68030001)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             // The hidden flag must match the getter's. The two accessors describe one property
             // entry in the type library.
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-            [TypeLibFunc((short)0x40)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0x68030001)]
             [param: In]
             [param: MarshalAs(UnmanagedType.BStr)]

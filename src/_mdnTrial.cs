@@ -4,10 +4,10 @@ namespace MELNOMEX {
     
     
     /// <summary>
-    /// 16 is TypeLibTypeFlags.FHidden, taken from the type library. It hides the interface from
+    /// TypeLibTypeFlags.FHidden is taken from the type library. It hides the interface from
     /// object browsers and does not change how calls are made.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.GuidAttribute("6BC77B4F-66C2-11D3-96E8-00A024D5833D")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _mdnTrial
@@ -40,14 +40,14 @@ namespace MELNOMEX {
         [System.Runtime.InteropServices.DispIdAttribute(1073938434)]
         bool m_DLL_OCX
         {
-            // 1088 is 64 + 1024, which is FHidden combined with FNonBrowsable. Both are display
+            // FHidden and FNonBrowsable are display
             // hints from the type library, and the accessor can still be called.
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispIdAttribute(1073938434)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938434)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -56,12 +56,12 @@ namespace MELNOMEX {
         [System.Runtime.InteropServices.DispIdAttribute(1073938442)]
         bool m_FromTerminate
         {
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.InteropServices.DispIdAttribute(1073938442)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1073938442)]
-            [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [param: System.Runtime.InteropServices.In()]
             set;
@@ -490,7 +490,7 @@ namespace MELNOMEX {
         /// <summary>
         /// 64 is FHidden alone, so the method is hidden from browsers but still callable.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809397)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int RunsLeft();
@@ -727,10 +727,10 @@ namespace MELNOMEX {
         }
         
         /// <summary>
-        /// Hidden (64) and returned as an IDispatch pointer. The caller gets a plain object that
+        /// Hidden and returned as an IDispatch pointer. The caller gets a plain object that
         /// can be used only through late binding or a cast to a matching imported interface.
         /// </summary>
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809406)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -7,8 +7,8 @@ namespace MELNOMEX;
 /// </summary>
 [global::System.Runtime.InteropServices.ComImport()]
 [global::System.Runtime.InteropServices.Guid("D2A4B7E7-07BD-11D3-96E5-00A024D5833D")]
-[global::System.Runtime.InteropServices.TypeLibType((short)0x2)]
-[global::System.Runtime.InteropServices.ClassInterface((short)0x0)]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 [global::System.Runtime.InteropServices.ComSourceInterfaces("MELNOMEX.__brareNex\0\0")]
 public class brareNexClass : _brareNex, brareNex, __brareNex_Event
 {

@@ -7,10 +7,10 @@ namespace MELNOMEX
     /// <summary>
     /// COM interface imported from an existing type library; the GUID must match the one the
     /// component registers, or casting the coclass to this interface fails at runtime. TypeLibType
-    /// 0x10 marks the interface as hidden in the library, so only the coclass is meant to surface
+    /// FHidden marks the interface as hidden in the library, so only the coclass is meant to surface
     /// to clients.
     /// </summary>
-    [ComImport, Guid("D2A4B7E6-07BD-11D3-96E5-00A024D5833D"), TypeLibType((short) 0x10)]
+    [ComImport, Guid("D2A4B7E6-07BD-11D3-96E5-00A024D5833D"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface brareNex___v0
     {
         /// <summary>
@@ -19,7 +19,7 @@ namespace MELNOMEX
         /// swapping an id sends calls to the wrong member.
         /// </summary>
         [DispId(0x40030000)]
-        cLastError LastErr { [DispId(0x40030000), TypeLibFunc((short) 1088), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x40030000), TypeLibFunc((short) 1088), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        cLastError LastErr { [DispId(0x40030000), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(0x40030000), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.Interface)] set; }
 
         /// <summary>
         /// Every member below uses InternalCall with a Runtime code type, so there is no managed
@@ -231,11 +231,11 @@ namespace MELNOMEX
         [DispId(0x6003003a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool Purchase([Optional, MarshalAs(UnmanagedType.BStr), In, Out] ref string Filename);
         /// <summary>
-        /// TypeLibFunc 0x40 marks this property as hidden in the type library, so browsers and
+        /// TypeLibFunc FHidden marks this property as hidden in the type library, so browsers and
         /// IntelliSense may not list it, but it can still be called.
         /// </summary>
         [DispId(0x68030001)]
-        string ProofOfPurchase { [DispId(0x68030001), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030001), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        string ProofOfPurchase { [DispId(0x68030001), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x68030001), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
 
         /// <summary>
         /// A COM interface property; the getter hands back a runtime callable wrapper over the

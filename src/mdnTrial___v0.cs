@@ -13,10 +13,10 @@ namespace MELNOMEX
     /// interface is treated as dual, so the order of the members below fixes their vtable slots,
     /// with each property's getter before its setter. Reordering, inserting or removing a member
     /// shifts every later slot, and calls then run the wrong native function without any error at
-    /// the call site. TypeLibType(16) is the hidden flag and only affects object browsers.
+    /// the call site. TypeLibTypeFlags.FHidden only affects object browsers.
     /// </summary>
     [Guid("ee66160c-cc03-11d2-b30d-00a024d5833d")]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface mdnTrial___v0
     {
@@ -41,7 +41,7 @@ namespace MELNOMEX
         }
 
         /// <summary>
-        /// TypeLibFunc 0x440 combines the hidden and non-browsable flags. The accessors stay
+        /// TypeLibFunc combines the hidden and non-browsable flags. The accessors stay
         /// callable; they only disappear from browsers. bool crosses as VARIANT_BOOL, so true is
         /// sent as -1 and false as 0.
         /// </summary>
@@ -49,10 +49,10 @@ namespace MELNOMEX
         bool m_DLL_OCX
         {
             [DispId(0x40030002)]
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [DispId(0x40030002)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
@@ -66,11 +66,11 @@ namespace MELNOMEX
         bool m_FromTerminate
         {
             [DispId(0x4003000a)]
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             get;
             [DispId(0x4003000a)]
-            [TypeLibFunc(0x440)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [MethodImpl(MethodImplOptions.InternalCall)]
             [param: In]
             set;
@@ -492,10 +492,10 @@ namespace MELNOMEX
         }
 
         /// <summary>
-        /// TypeLibFunc 0x40 is the hidden flag alone, so the method is still callable and only left
+        /// TypeLibFunc gives the hidden flag alone, so the method is still callable and only left
         /// out of browsers.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x60030035)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         int RunsLeft();
@@ -748,7 +748,7 @@ namespace MELNOMEX
         /// form as Picture.
         /// </summary>
         [DispId(0x6003003e)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object defPicture();
