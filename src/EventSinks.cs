@@ -37,15 +37,9 @@ namespace MELNOMEX
 
         private void Init()
         {
-            IConnectionPoint tmp;
-            Guid _guid = new Guid(new byte[] { 
-                0xcc, 0xb8, 0x15, 0x91, 0x7, 0x2c, 0xd4, 0x11, 0x96, 0xec, 0x0, 
-                0xa0, 0x24, 0xd5, 0x83, 0x3d
-             });
-            // The Guid is the IID of the outgoing event interface; the cast throws if the object
-            // does not implement IConnectionPointContainer.
-            m_ConnectionPointContainer.FindConnectionPoint(ref _guid, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            // The Guid is the IID of the outgoing event interface.
+            Guid iidSink = typeof(__brareNex).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref iidSink, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public event __brareNex_statusEventHandler status

@@ -1033,15 +1033,13 @@ namespace MELNOMEX
 		
 		private void Init()
 		{
-			IConnectionPoint pConnectionPoint = null;
 			// Interface ID of the event interface the component sources. If the container has no
 			// connection point for it, FindConnectionPoint fails and the add throws before
 			// anything is registered.
-			Guid iidSink = new Guid(new byte[] {206, 184, 21, 145, 7, 44, 212, 17, 150, 236, 0, 160, 36, 213, 131, 61});
+			Guid iidSink = typeof(__mdnTrial).GUID;
 			// A missing connection point comes back as an error HRESULT, which surfaces here as an
 			// exception. m_ConnectionPoint then stays null and no list is created.
-			m_ConnectionPointContainer.FindConnectionPoint(ref iidSink, out pConnectionPoint);
-			m_ConnectionPoint = pConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iidSink, out m_ConnectionPoint);
 			// A fresh list is made for each connection, so no helper from an earlier, released
 			// connection point is ever unadvised against the new one.
 			m_aEventSinkHelpers = new ArrayList();
