@@ -3,10 +3,6 @@ using System.Collections;
 using System.Threading;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using IConnectionPoint = System.Runtime.InteropServices.ComTypes.IConnectionPoint;
-using IConnectionPointContainer = System.Runtime.InteropServices.ComTypes.IConnectionPointContainer;
-
-#pragma warning disable 0108
 
 namespace MELNOMEX
 {

@@ -1,5 +1,4 @@
 namespace MELNOMEX {
-    using System;
     using System.Runtime.InteropServices;
     
     
